@@ -409,7 +409,7 @@ namespace ZalraNex
                     }
                     else
                     {
-                        this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { $"Error During loading Firmware! Wrong Response from device." });
+                        this.Invoke(new CloseConnectionRoutineDelegate(CloseConnectionRoutine), $"Error During loading Firmware! Wrong Response from device.");
                         readerFWConnector.Close();
                         return;
                     }

@@ -1,0 +1,104 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using ZalraNex;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace RenveNix.Tests
+{
+    /// <summary>
+    /// Starts the program as a user does (its Main on a UI thread of its own) and drives the shown
+    /// Form1 and the windows it opens from the test thread.
+    /// </summary>
+    sealed class Ui : IDisposable
+    {
+        public static readonly string Run = Environment.GetEnvironmentVariable("RENVENIX_RUN") ?? "/tmp/renvenix";
+        public readonly Form1 Form;
+        readonly Thread thread;
+
+        public Ui()
+        {
+            Form[] before = Forms();
+            thread = new Thread(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Form = (Form1)WaitFor(() => Forms().OfType<Form1>().FirstOrDefault(f => !before.Contains(f) && f.Visible), "main window");
+        }
+
+        public static Form[] Forms()
+        {
+            while (true)
+            {
+                try { return Application.OpenForms.Cast<Form>().ToArray(); }
+                catch (InvalidOperationException) { }
+            }
+        }
+
+        public static T WaitFor<T>(Func<T> found, string what, int seconds = 60) where T : class
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (watch.Elapsed.TotalSeconds < seconds)
+            {
+                T result = found();
+                if (result != null)
+                    return result;
+                Thread.Sleep(100);
+            }
+            throw new TimeoutException("waited for " + what + "; open: " + string.Join(", ", Forms().Select(f => f.Text + (f.Visible ? "" : " (hidden)"))));
+        }
+
+        public static T Get<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        public T Get<T>(string name) where T : Control => Get<T>(Form, name);
+
+        public void Do(Action action) => Form.Invoke(action);
+
+        public T Read<T>(Func<T> read) => (T)Form.Invoke(read);
+
+        /// <summary>Clicks without waiting, since a click may open a modal box.</summary>
+        public static void Click(Button button) => button.BeginInvoke(new Action(button.PerformClick));
+
+        public void Click(string button) => Click(Get<Button>(button));
+
+        public string Log => Read(() => Get<TextBox>("textBoxMain").Text);
+
+        public string WaitLog(string text, int seconds = 120) => WaitFor(() => Log.Contains(text) ? Log : null, "log line " + text, seconds);
+
+        /// <summary>Picks the listed port whose name the program shows as e.g. "/de41".</summary>
+        public void PickPort(string combo, string port) => Do(() =>
+        {
+            ComboBox box = Get<ComboBox>(combo);
+            box.SelectedItem = box.Items.Cast<string>().Single(item => item.TrimEnd('\0') == port);
+        });
+
+        /// <summary>Waits for a message box with this caption and presses the button.</summary>
+        public static string Answer(string caption, string button)
+        {
+            Form box = WaitFor(() => Forms().FirstOrDefault(f => f.Text == caption && f.Visible), "box " + caption);
+            // Mono's message box paints its text and keeps it in this field
+            string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            Click((Button)box.Invoke(new Func<Button>(() => box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button))));
+            WaitFor(() => Forms().Contains(box) ? null : box, "box closed " + caption);
+            return text;
+        }
+
+        public static string TempFile(byte[] content)
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bin");
+            File.WriteAllBytes(path, content);
+            return path;
+        }
+
+        public void Dispose()
+        {
+            Do(() => Form.Close());
+            thread.Join(10000);
+        }
+    }
+}
