@@ -133,7 +133,7 @@ namespace ZalraNex
             this.groupBoxBTM162.Location = new System.Drawing.Point(12, 12);
             this.groupBoxBTM162.Name = "groupBoxBTM162";
             this.groupBoxBTM162.Size = new System.Drawing.Size(840, 405);
-            this.groupBoxBTM162.TabIndex = 0;
+            this.groupBoxBTM162.TabIndex = 2;
             this.groupBoxBTM162.TabStop = false;
             this.groupBoxBTM162.Text = "BTM162";
             this.groupBoxBTM162.Visible = false;
@@ -324,7 +324,7 @@ namespace ZalraNex
             this.groupBoxBT43H.Location = new System.Drawing.Point(12, 12);
             this.groupBoxBT43H.Name = "groupBoxBT43H";
             this.groupBoxBT43H.Size = new System.Drawing.Size(840, 405);
-            this.groupBoxBT43H.TabIndex = 13;
+            this.groupBoxBT43H.TabIndex = 3;
             this.groupBoxBT43H.TabStop = false;
             this.groupBoxBT43H.Text = "BT43H";
             this.groupBoxBT43H.Visible = false;
@@ -488,7 +488,7 @@ namespace ZalraNex
             this.groupBoxWF52.Location = new System.Drawing.Point(12, 12);
             this.groupBoxWF52.Name = "groupBoxWF52";
             this.groupBoxWF52.Size = new System.Drawing.Size(840, 405);
-            this.groupBoxWF52.TabIndex = 22;
+            this.groupBoxWF52.TabIndex = 4;
             this.groupBoxWF52.TabStop = false;
             this.groupBoxWF52.Text = "WF52";
             this.groupBoxWF52.Visible = false;
@@ -755,7 +755,7 @@ namespace ZalraNex
             this.buttonOK.Location = new System.Drawing.Point(582, 429);
             this.buttonOK.Name = "buttonOK";
             this.buttonOK.Size = new System.Drawing.Size(130, 36);
-            this.buttonOK.TabIndex = 3;
+            this.buttonOK.TabIndex = 0;
             this.buttonOK.Text = "OK";
             this.buttonOK.UseVisualStyleBackColor = true;
             // 
@@ -765,7 +765,7 @@ namespace ZalraNex
             this.buttonCancel.Location = new System.Drawing.Point(722, 429);
             this.buttonCancel.Name = "buttonCancel";
             this.buttonCancel.Size = new System.Drawing.Size(130, 36);
-            this.buttonCancel.TabIndex = 4;
+            this.buttonCancel.TabIndex = 1;
             this.buttonCancel.Text = "Cancel";
             this.buttonCancel.UseVisualStyleBackColor = true;
             // 

@@ -13,9 +13,12 @@ STUBS=$PWD/stubs
 export RENVENIX_RUN=${RENVENIX_RUN:-/tmp/renvenix}
 RUN=$RENVENIX_RUN
 mkdir -p "$RUN"
-[ -f "$RUN/pids" ] && kill $(cat "$RUN/pids") 2>/dev/null || true
+# ends the stand-ins of an earlier start; a socat removes its link as it ends
+for pid in $(cat "$RUN/pids" 2>/dev/null); do
+    kill $pid 2>/dev/null || continue
+    while kill -0 $pid 2>/dev/null; do sleep 0.1; done
+done
 rm -f "$RUN/pids"
-sleep 0.5
 gcc -shared -fPIC -o "$RUN/ptyserial.so" "$STUBS/ptyserial.c" -ldl
 ln -sfn "$STUBS/devmgmt.msc" /devmgmt.msc
 

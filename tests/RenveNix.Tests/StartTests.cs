@@ -11,7 +11,7 @@ namespace RenveNix.Tests
         [Fact]
         public void StartShowsTheConstructorSettings()
         {
-            using (Ui ui = new Ui())
+            using (Ui ui = new Ui(programMain: true))
             {
                 ui.Do(() =>
                 {

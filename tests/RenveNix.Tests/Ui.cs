@@ -13,22 +13,32 @@ using ZalraNex;
 namespace RenveNix.Tests
 {
     /// <summary>
-    /// Starts the program as a user does (its Main on a UI thread of its own) and drives the shown
-    /// Form1 and the windows it opens from the test thread.
+    /// Starts the program once as a user does (its Main on a UI thread of its own). Each Ui then
+    /// drives either that first Form1 or a new Form1 shown on the same UI thread, and the windows
+    /// it opens, from the test thread.
     /// </summary>
     sealed class Ui : IDisposable
     {
         public static readonly string Run = Environment.GetEnvironmentVariable("RENVENIX_RUN") ?? "/tmp/renvenix";
-        public readonly Form1 Form;
-        readonly Thread thread;
-
-        public Ui()
+        static readonly Lazy<Form1> main = new Lazy<Form1>(() =>
         {
-            Form[] before = Forms();
-            thread = new Thread(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
+            Thread thread = new Thread(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
-            Form = (Form1)WaitFor(() => Forms().OfType<Form1>().FirstOrDefault(f => !before.Contains(f) && f.Visible), "main window");
+            return (Form1)WaitFor(() => Forms().OfType<Form1>().FirstOrDefault(f => f.Visible), "main window");
+        });
+        public readonly Form1 Form;
+
+        /// <param name="programMain">drive the Form1 that Program.Main made, left as it started</param>
+        public Ui(bool programMain = false)
+        {
+            Form = programMain ? main.Value : (Form1)main.Value.Invoke(new Func<Form1>(() =>
+            {
+                Form1 form = new Form1();
+                form.Show();
+                return form;
+            }));
         }
 
         public static Form[] Forms()
@@ -50,7 +60,8 @@ namespace RenveNix.Tests
                     return result;
                 Thread.Sleep(100);
             }
-            throw new TimeoutException("waited for " + what + "; open: " + string.Join(", ", Forms().Select(f => f.Text + (f.Visible ? "" : " (hidden)"))));
+            throw new TimeoutException("waited for " + what + "; open: " + string.Join(", ", Forms().Select(f => f.Text + (f.Visible ? "" : " (hidden)")))
+                + "; log: " + string.Join("\n", Forms().OfType<Form1>().Select(f => f.Controls.Find("textBoxMain", true)[0].Text)));
         }
 
         public static T Get<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
@@ -97,8 +108,8 @@ namespace RenveNix.Tests
 
         public void Dispose()
         {
-            Do(() => Form.Close());
-            thread.Join(10000);
+            if (Form != main.Value)
+                Do(() => Form.Close());
         }
     }
 }
