@@ -72,8 +72,13 @@ namespace RenveNix.Tests
 
         public T Read<T>(Func<T> read) => (T)Form.Invoke(read);
 
-        /// <summary>Clicks without waiting, since a click may open a modal box.</summary>
-        public static void Click(Button button) => button.BeginInvoke(new Action(button.PerformClick));
+        /// <summary>Clicks without waiting, since a click may open a modal box. A tab page just
+        /// picked may show its buttons a moment later, and a hidden button takes no click.</summary>
+        public static void Click(Button button)
+        {
+            WaitFor(() => (bool)button.Invoke(new Func<bool>(() => button.CanSelect)) ? button : null, "button " + button.Name);
+            button.BeginInvoke(new Action(button.PerformClick));
+        }
 
         public void Click(string button) => Click(Get<Button>(button));
 
