@@ -21,6 +21,7 @@ namespace RenveNix.Tests
         {
             ui.Do(() =>
             {
+                ui.Get<TabControl>("tabControlSoftwareOptions").SelectedIndex = 0;
                 ui.Get<RadioButton>(tcp ? "radioButtonTCP" : "radioButtonSerial").Checked = true;
                 ui.Get<TextBox>("textBoxIP").Text = "127.0.0.1";
                 if (tcp)

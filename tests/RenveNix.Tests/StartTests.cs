@@ -11,7 +11,7 @@ namespace RenveNix.Tests
         [Fact]
         public void StartShowsTheConstructorSettings()
         {
-            using (Ui ui = new Ui(programMain: true))
+            using (Ui ui = new Ui(fresh: true))
             {
                 ui.Do(() =>
                 {
@@ -31,7 +31,7 @@ namespace RenveNix.Tests
         [Fact]
         public void TickingTcpSwapsTheEnabledGroup()
         {
-            using (Ui ui = new Ui())
+            using (Ui ui = new Ui(fresh: true))
             {
                 ui.Do(() => ui.Get<RadioButton>("radioButtonTCP").PerformClick());
                 ui.Do(() =>
@@ -45,7 +45,7 @@ namespace RenveNix.Tests
         [Fact]
         public void PickingBtm162EnablesTheBluetoothPortAt300Baud7E1()
         {
-            using (Ui ui = new Ui())
+            using (Ui ui = new Ui(fresh: true))
             {
                 RadioGroup group = ui.Get<RadioGroup>("radioGroupBTResponse");
                 ui.Do(() => group.Controls.OfType<RadioButton>().Single(b => b.Text == "BTM162 NO RESPONSE").PerformClick());

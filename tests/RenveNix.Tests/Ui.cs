@@ -13,9 +13,10 @@ using ZalraNex;
 namespace RenveNix.Tests
 {
     /// <summary>
-    /// Starts the program once as a user does (its Main on a UI thread of its own). Each Ui then
-    /// drives either that first Form1 or a new Form1 shown on the same UI thread, and the windows
-    /// it opens, from the test thread.
+    /// Starts the program once as a user does (its Main on a UI thread of its own) and drives its
+    /// Form1, or a new Form1 shown on the same UI thread, and the windows they open, from the test
+    /// thread. The program makes one Form1 per run, and so do the tests but where a test needs
+    /// the form as it starts.
     /// </summary>
     sealed class Ui : IDisposable
     {
@@ -30,15 +31,16 @@ namespace RenveNix.Tests
         });
         public readonly Form1 Form;
 
-        /// <param name="programMain">drive the Form1 that Program.Main made, left as it started</param>
-        public Ui(bool programMain = false)
+        /// <param name="fresh">a new Form1, as its constructor leaves it</param>
+        public Ui(bool fresh = false)
         {
-            Form = programMain ? main.Value : (Form1)main.Value.Invoke(new Func<Form1>(() =>
+            Form = !fresh ? main.Value : (Form1)main.Value.Invoke(new Func<Form1>(() =>
             {
                 Form1 form = new Form1();
                 form.Show();
                 return form;
             }));
+            Do(() => Get<TextBox>("textBoxMain").Text = "");
         }
 
         public static Form[] Forms()
