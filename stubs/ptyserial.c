@@ -60,15 +60,17 @@ int tcsetattr(int fd, int actions, const struct termios *settings)
     if (!real_tcsetattr)
         real_tcsetattr = dlsym(RTLD_NEXT, "tcsetattr");
     int result = real_tcsetattr(fd, actions, settings);
+    int error = errno;
     dev_t dev;
     if (is_pty(fd, &dev)) {
         remembered_dev[fd] = 0;
-        if (result != 0 && errno == EINVAL) {
+        if (result != 0 && error == EINVAL) {
             remembered[fd] = *settings;
             remembered_dev[fd] = dev;
             return 0;
         }
     }
+    errno = error;
     return result;
 }
 
@@ -78,7 +80,7 @@ int tcgetattr(int fd, struct termios *settings)
     if (!real_tcgetattr)
         real_tcgetattr = dlsym(RTLD_NEXT, "tcgetattr");
     dev_t dev;
-    if (is_pty(fd, &dev) && remembered_dev[fd] == dev && dev != 0) {
+    if (is_pty(fd, &dev) && remembered_dev[fd] == dev) {
         *settings = remembered[fd];
         return 0;
     }

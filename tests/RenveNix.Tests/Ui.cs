@@ -63,7 +63,7 @@ namespace RenveNix.Tests
                 Thread.Sleep(100);
             }
             throw new TimeoutException("waited for " + what + "; open: " + string.Join(", ", Forms().Select(f => f.Text + (f.Visible ? "" : " (hidden)")))
-                + "; log: " + string.Join("\n", Forms().OfType<Form1>().Select(f => f.Controls.Find("textBoxMain", true)[0].Text)));
+                + "; log: " + string.Join("\n", Forms().OfType<Form1>().Select(f => Get<TextBox>(f, "textBoxMain").Text)));
         }
 
         public static T Get<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
@@ -86,7 +86,11 @@ namespace RenveNix.Tests
 
         public string Log => Read(() => Get<TextBox>("textBoxMain").Text);
 
-        public string WaitLog(string text, int seconds = 120) => WaitFor(() => Log.Contains(text) ? Log : null, "log line " + text, seconds);
+        public string WaitLog(string text, int seconds = 120) => WaitFor(() =>
+        {
+            string log = Log;
+            return log.Contains(text) ? log : null;
+        }, "log line " + text, seconds);
 
         /// <summary>Picks the listed port whose name the program shows as e.g. "/de41".</summary>
         public void PickPort(string combo, string port) => Do(() =>
