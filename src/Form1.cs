@@ -254,7 +254,12 @@ namespace ZalraNex
                     writerFWConnector.BaseStream.Write(fwReceiveStart, 0, fwReceiveStart.Length);
                     this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { $"Enter Bootloader Message has been sent" });
                     Thread.Sleep(100);
-                    readerFWConnector.BaseStream.Read(buffReceived, 0, buffReceived.Length);
+                    // The second byte may come after the first, and a short read then reads it on
+                    // its own.
+                    if (readerFWConnector.BaseStream.Read(buffReceived, 0, buffReceived.Length) == 1)
+                    {
+                        readerFWConnector.BaseStream.Read(buffReceived, 1, 1);
+                    }
                     if (REDZBTProbeDriver.CompareProbeResponse(buffReceived))
                     {
                         this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { $"Enter Bootloader SUCCESSFULL" });
@@ -282,14 +287,17 @@ namespace ZalraNex
 
             bool FWValid = false;
             bool checkTextBox = true;
+            // The path is read on the UI thread, and the file checked here is the one read below.
+            string fwDosyaYolu = (string)this.Invoke(new Func<string>(() => textBoxFilePath.Text));
             //ilgilendiğimiz FW dosyası seçimi.
             for (int i = 0; i < 3; i++)
             {
-                if (textBoxFilePath.Text.Contains(".bin") && (checkTextBox))
+                if (fwDosyaYolu.Contains(".bin") && (checkTextBox))
                 {
                     try
                     {
-                        StreamReader fs = new StreamReader(textBoxFilePath.Text);
+                        StreamReader fs = new StreamReader(fwDosyaYolu);
+                        fs.Close();
                         FWValid = true;
                         break;
                     }
@@ -304,9 +312,11 @@ namespace ZalraNex
 
                 else if (((bool)this.Invoke(new SelectFWFileDelegate(SelectFWFile))))
                 {
+                    fwDosyaYolu = (string)this.Invoke(new Func<string>(() => textBoxFilePath.Text));
                     try
                     {
-                        StreamReader fs = new StreamReader(textBoxFilePath.Text);
+                        StreamReader fs = new StreamReader(fwDosyaYolu);
+                        fs.Close();
                         FWValid = true;
                         break;
                     }
@@ -332,7 +342,7 @@ namespace ZalraNex
             }
 
             //reading fw file
-            byte[] oFW = File.ReadAllBytes(textBoxFilePath.Text);
+            byte[] oFW = File.ReadAllBytes(fwDosyaYolu);
             List<byte[]> FirmwarePackedBytes = new List<byte[]>();
             //builds a list with data input.
             int cnt = 0;
@@ -892,6 +902,7 @@ namespace ZalraNex
             {
                 this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { $"Cannot open port" });
                 this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { $"{err.Message}" });
+                BTPORT.Close();
                 this.Invoke(new ButtonEnableDisableDelegate(ButtonEnableDisable), new object[] { true });
                 return;
             }
@@ -899,6 +910,7 @@ namespace ZalraNex
             {
                 this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { $"Error during opening COM port" });
                 this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { $"{err.Message}" });
+                BTPORT.Close();
                 this.Invoke(new ButtonEnableDisableDelegate(ButtonEnableDisable), new object[] { true });
                 return;
             }
@@ -1209,7 +1221,7 @@ namespace ZalraNex
             Thread.Sleep(100);
             writerUART.Write(komutMessage);
             this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { $"{messageString}" });
-            if (!REDZBTModuleDriver.CommandResponse(readerUART, REDZBTModuleDriver.KomutOkumaTipi.withOK).Contains("OK"))
+            if (REDZBTModuleDriver.CommandResponse(readerUART, REDZBTModuleDriver.KomutOkumaTipi.withOK).Contains("OK"))
             {// read method coming from REDZprobedriver
                 this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { "SUCCESSFULL" });
             }

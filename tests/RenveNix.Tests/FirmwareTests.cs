@@ -37,8 +37,15 @@ namespace RenveNix.Tests
         [Fact]
         public void UploadOverTcpReachesTheProbe()
         {
-            using (Ui ui = new Ui())
+            using (Ui ui = new Ui(fresh: true))
             {
+                // the path box changed once the file is checked: the checked file is the one sent
+                string other = Ui.TempFile(new byte[10]);
+                ui.Do(() => ui.Get<TextBox>("textBoxMain").TextChanged += (sender, e) =>
+                {
+                    if (ui.Get<TextBox>("textBoxMain").Text.Contains("FW File loaded"))
+                        ui.Get<TextBox>("textBoxFilePath").Text = other;
+                });
                 string log = Upload(ui, true, "5001");
                 Assert.EndsWith(Success, log.TrimEnd());
                 Assert.Contains("There are 3 packages to be sent.", log);

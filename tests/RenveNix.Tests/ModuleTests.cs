@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -149,8 +150,13 @@ namespace RenveNix.Tests
             }
         }
 
+        [DllImport("libc")]
+        static extern IntPtr realpath(string path, IntPtr resolved);
+
+        static string RealPath(string path) => Marshal.PtrToStringAnsi(realpath(path, IntPtr.Zero));
+
         [Fact]
-        public void WrongPortsStopBeforeAnyWorker()
+        public void WrongPortsAreRefused()
         {
             using (Ui ui = new Ui())
             {
@@ -164,6 +170,13 @@ namespace RenveNix.Tests
                 Assert.Contains("UART port must be different than Bluetooth Port", Ui.Answer("Error", "OK"));
                 Assert.True(ui.Read(() => ui.Get<Button>("buttonRead").Enabled));
                 Assert.DoesNotContain("Initiate", ui.Log);
+
+                // a listed UART port that is gone: the Bluetooth port opened before it is closed
+                ui.Do(() => ui.Get<ComboBox>("comboBoxUARTPort").Items.Add("/de49"));
+                Pick(ui, 0, "/de49", "/de42");
+                ui.Click("buttonBTModulKonfig");
+                WaitDone(ui, "Error during opening COM port");
+                Assert.DoesNotContain(RealPath("/de42"), Directory.GetFiles("/proc/self/fd").Select(RealPath));
             }
         }
 
