@@ -45,7 +45,7 @@ namespace ZalraNex
             this.groupBoxMode = new System.Windows.Forms.GroupBox();
             this.radioButtonSerial = new System.Windows.Forms.RadioButton();
             this.radioButtonTCP = new System.Windows.Forms.RadioButton();
-            this.buttonRead = new System.Windows.Forms.Button();
+            this.buttonLoadFW = new System.Windows.Forms.Button();
             this.textBoxFilePath = new System.Windows.Forms.TextBox();
             this.progressBarloadFW = new System.Windows.Forms.ProgressBar();
             this.buttonSelectPath = new System.Windows.Forms.Button();
@@ -115,7 +115,7 @@ namespace ZalraNex
             this.tabPageFirmware.Controls.Add(this.groupBoxTCP);
             this.tabPageFirmware.Controls.Add(this.groupBoxSerial);
             this.tabPageFirmware.Controls.Add(this.groupBoxMode);
-            this.tabPageFirmware.Controls.Add(this.buttonRead);
+            this.tabPageFirmware.Controls.Add(this.buttonLoadFW);
             this.tabPageFirmware.Controls.Add(this.textBoxFilePath);
             this.tabPageFirmware.Controls.Add(this.progressBarloadFW);
             this.tabPageFirmware.Controls.Add(this.buttonSelectPath);
@@ -295,19 +295,19 @@ namespace ZalraNex
             this.radioButtonTCP.UseVisualStyleBackColor = true;
             this.radioButtonTCP.CheckedChanged += new System.EventHandler(this.radioButtonTCP_CheckedChanged);
             // 
-            // buttonRead
+            // buttonLoadFW
             // 
-            this.buttonRead.Image = global::RenveNix.Properties.Resources._1_64;
-            this.buttonRead.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.buttonRead.Location = new System.Drawing.Point(5, 9);
-            this.buttonRead.Margin = new System.Windows.Forms.Padding(5, 4, 5, 4);
-            this.buttonRead.Name = "buttonRead";
-            this.buttonRead.Size = new System.Drawing.Size(271, 248);
-            this.buttonRead.TabIndex = 2;
-            this.buttonRead.Text = "LOAD FW";
-            this.buttonRead.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.buttonRead.UseVisualStyleBackColor = true;
-            this.buttonRead.Click += new System.EventHandler(this.buttonRead_Click);
+            this.buttonLoadFW.Image = global::RenveNix.Properties.Resources._1_64;
+            this.buttonLoadFW.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.buttonLoadFW.Location = new System.Drawing.Point(5, 9);
+            this.buttonLoadFW.Margin = new System.Windows.Forms.Padding(5, 4, 5, 4);
+            this.buttonLoadFW.Name = "buttonLoadFW";
+            this.buttonLoadFW.Size = new System.Drawing.Size(271, 248);
+            this.buttonLoadFW.TabIndex = 2;
+            this.buttonLoadFW.Text = "LOAD FW";
+            this.buttonLoadFW.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.buttonLoadFW.UseVisualStyleBackColor = true;
+            this.buttonLoadFW.Click += new System.EventHandler(this.buttonLoadFW_Click);
             // 
             // textBoxFilePath
             // 
@@ -567,7 +567,7 @@ namespace ZalraNex
         private System.Windows.Forms.ComboBox comboBoxPorts;
         private System.Windows.Forms.TextBox textBoxMain;
         private System.Windows.Forms.Button buttonSeeCom;
-        private System.Windows.Forms.Button buttonRead;
+        private System.Windows.Forms.Button buttonLoadFW;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.TextBox textBoxFilePath;
         private System.Windows.Forms.Label labelFWPath;

@@ -122,7 +122,7 @@ namespace ZalraNex
         /// plain values. Parity index 1 ("8E1") becomes even parity in the worker, and every other
         /// index means none.
         /// </summary>
-        private void buttonRead_Click(object sender, EventArgs e)
+        private void buttonLoadFW_Click(object sender, EventArgs e)
         {
             if (groupBoxSerial.Enabled)
             {
@@ -480,7 +480,7 @@ namespace ZalraNex
         /// </summary>
         private void ButtonEnableDisable(bool state)
         {
-            buttonRead.Enabled = state;
+            buttonLoadFW.Enabled = state;
             buttonBTModulKonfig.Enabled = state;
         }
 
@@ -1308,7 +1308,7 @@ namespace ZalraNex
             CheckMode();
         }
         /// <summary>
-        /// buttonRead_Click checks groupBoxSerial.Enabled to choose serial or TCP, so this method
+        /// buttonLoadFW_Click checks groupBoxSerial.Enabled to choose serial or TCP, so this method
         /// decides the transport for the next upload.
         /// </summary>
         private void CheckMode()

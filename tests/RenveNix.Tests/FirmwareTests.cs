@@ -29,9 +29,9 @@ namespace RenveNix.Tests
                 ui.Get<TextBox>("textBoxFilePath").Text = Ui.TempFile(Firmware);
                 ui.Get<CheckBox>("checkBoxForceFWload").Checked = forced;
             });
-            ui.Click("buttonRead");
+            ui.Click("buttonLoadFW");
             ui.WaitLog("Initiate Connection");
-            return Ui.WaitFor(() => ui.Read(() => ui.Get<Button>("buttonRead").Enabled) ? ui.Log : null, "upload end");
+            return Ui.WaitFor(() => ui.Read(() => ui.Get<Button>("buttonLoadFW").Enabled) ? ui.Log : null, "upload end");
         }
 
         [Fact]

@@ -168,7 +168,7 @@ namespace RenveNix.Tests
                 Pick(ui, 0, "/de41", "/de41");
                 ui.Click("buttonBTModulKonfig");
                 Assert.Contains("UART port must be different than Bluetooth Port", Ui.Answer("Error", "OK"));
-                Assert.True(ui.Read(() => ui.Get<Button>("buttonRead").Enabled));
+                Assert.True(ui.Read(() => ui.Get<Button>("buttonLoadFW").Enabled));
                 Assert.DoesNotContain("Initiate", ui.Log);
 
                 // a listed UART port that is gone: the Bluetooth port opened before it is closed

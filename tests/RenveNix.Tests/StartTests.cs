@@ -16,7 +16,7 @@ namespace RenveNix.Tests
                 ui.Do(() =>
                 {
                     Assert.NotNull(ui.Form.Icon);
-                    Assert.NotNull(ui.Get<Button>("buttonRead").Image);
+                    Assert.NotNull(ui.Get<Button>("buttonLoadFW").Image);
                     Assert.Equal(new[] { "Firmware", "Module Settings" }, ui.Get<TabControl>("tabControlSoftwareOptions").TabPages.Cast<TabPage>().Select(p => p.Text));
                     Assert.Equal(2, ui.Get<RadioGroup>("radioGroupBTResponse").SelectedIndex);
                     Assert.Equal("9600", ui.Get<ComboBox>("comboBoxUARTBaud").SelectedItem);
