@@ -44,8 +44,7 @@ namespace ZalraNex
             comboBoxUARTData.SelectedItem = comboBoxUARTData.Items[0];
             comboBoxBaud.SelectedItem = comboBoxBaud.Items[6];
             comboBoxParity.SelectedItem = comboBoxParity.Items[0];
-            string yol = Application.StartupPath + @"\Firmware\CustomCommandMode_v1.bin";
-            textBoxFilePath.Text = yol;
+            textBoxFilePath.Text = Application.StartupPath + @"\Firmware\CustomCommandMode_v1.bin";
             // Index 2 selects "BT43H RESPONSE". Because this differs from the designer's value 0,
             // radioGroupBTResponse_SelectedIndexChanged runs. It replaces the UART baud and data
             // picks made above with 9600 and 8N1 and keeps the BT port combo disabled.
@@ -836,11 +835,9 @@ namespace ZalraNex
             this.Invoke(new ButtonEnableDisableDelegate(ButtonEnableDisable), new object[] { false });
             this.Invoke(new MemoEditSifirlaDelegate(MemoEditSifirla));
             this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { $"Initiate DRARIDEX Device Connection" });
-            var line = new List<string>();
             SerialPort BTPORT = new SerialPort();
             SerialPort UARTPORT = new SerialPort();
 
-            line.Clear();
             StreamWriter writerBT;
             StreamReader readerBT;
 
