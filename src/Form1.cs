@@ -458,7 +458,7 @@ namespace ZalraNex
         /// </summary>
         private void CloseConnectionRoutine(string closeMessage)
         {
-            this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { $"{closeMessage}" });
+            this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { closeMessage });
             this.Invoke(new ButtonEnableDisableDelegate(ButtonEnableDisable), true);
             this.progressBarloadFW.Value = this.progressBarloadFW.Minimum;
         }
@@ -616,12 +616,12 @@ namespace ZalraNex
             //DEVICE FLOW CONTROL BASIYORUZ KOMUT
             KomutYaz(REDZBTModuleDriver.FlowControl(), writerUART, $"Get Device Flow Control Status Message has been sent");
             readResult = KomutOku(readerUART, readerBT, REDZBTModuleDriver.ERROR, "DEVICE FLOW CONTROL STATUS:\nUART -> ", "Get Device Flow Control Status failed!", waitingCommandResponseType);
-            mevcutCihaz.FlowControl = (REDZBTModuleDriver.CommadResponseClean(readResult) == "1") ? true : false;
+            mevcutCihaz.FlowControl = REDZBTModuleDriver.CommadResponseClean(readResult) == "1";
 
             //DEVICE LOCAL ECHO BASIYORUZ KOMUT
             KomutYaz(REDZBTModuleDriver.LocalEcho(), writerUART, $"Get Device Local Echo Status Message has been sent");
             readResult = KomutOku(readerUART, readerBT, REDZBTModuleDriver.ERROR, "DEVICE LOCAL ECHO STATUS:\nUART -> ", "Get Device Local Echo Status failed!", waitingCommandResponseType);
-            mevcutCihaz.LocalEcho = (REDZBTModuleDriver.CommadResponseClean(readResult) == "1") ? true : false;
+            mevcutCihaz.LocalEcho = REDZBTModuleDriver.CommadResponseClean(readResult) == "1";
 
             //DEVICE SLEEP TIME BASIYORUZ KOMUT
             KomutYaz(REDZBTModuleDriver.DeepSleep(), writerUART, $"Get Device Deep Sleep Timer Status Message has been sent");
@@ -633,7 +633,7 @@ namespace ZalraNex
             //DEVICE DROP CONNECTION BASIYORUZ KOMUT
             KomutYaz(REDZBTModuleDriver.DropConn(), writerUART, $"Get Discoverable Status Message has been sent");
             readResult = KomutOku(readerUART, readerBT, REDZBTModuleDriver.ERROR, "DISCOVERABLE CONNECTION STATUS:\nUART -> ", "Get Discoverable Status failed!", waitingCommandResponseType);
-            mevcutCihaz.Discoverable = (REDZBTModuleDriver.CommadResponseClean(readResult) == "1") ? true : false;
+            mevcutCihaz.Discoverable = REDZBTModuleDriver.CommadResponseClean(readResult) == "1";
 
             //DEVICE STOPBIT BASIYORUZ KOMUT
             KomutYaz(REDZBTModuleDriver.StopBits(), writerUART, $"Get Device Stop Bits Message has been sent");
@@ -661,7 +661,7 @@ namespace ZalraNex
             KomutYaz(REDZBTModuleDriver.Result(), writerUART, $"Get Device Result Codes Status Message has been sent");
             readResult = KomutOku(readerUART, readerBT, REDZBTModuleDriver.ERROR, "DEVICE RESULT CODES STATUS:\nUART -> ", "Get Device Result Codes Status failed!", waitingCommandResponseType);
             // A reply of "0" sets SendResult to true, and any other reply sets it to false.
-            mevcutCihaz.SendResult = (REDZBTModuleDriver.CommadResponseClean(readResult) == "0") ? true : false;
+            mevcutCihaz.SendResult = REDZBTModuleDriver.CommadResponseClean(readResult) == "0";
         }
         /// <summary>
         /// Each query waits in KomutOkuBT43H until a reply containing the matching tag string
@@ -898,7 +898,7 @@ namespace ZalraNex
             catch (UnauthorizedAccessException err)
             {
                 this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { $"Cannot open port" });
-                this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { $"{err.Message}" });
+                this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { err.Message });
                 BTPORT.Close();
                 this.Invoke(new ButtonEnableDisableDelegate(ButtonEnableDisable), new object[] { true });
                 return;
@@ -906,7 +906,7 @@ namespace ZalraNex
             catch (Exception err)
             {
                 this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { $"Error during opening COM port" });
-                this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { $"{err.Message}" });
+                this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { err.Message });
                 BTPORT.Close();
                 this.Invoke(new ButtonEnableDisableDelegate(ButtonEnableDisable), new object[] { true });
                 return;
@@ -1165,7 +1165,7 @@ namespace ZalraNex
             //modul geri dostluk sonucu ile cevap verir ise set edilen deger guncellenir.
             if (!modulSonuc.Contains("invalid"))
             {
-                this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { $"{message + modulSonuc}" });
+                this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { message + modulSonuc });
                 MessageBox.Show("DEVICE UPDATE SUCCESSFULL", "SUCCESSFULL", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return true;
             }
@@ -1211,13 +1211,13 @@ namespace ZalraNex
             // out as more than one byte. AutoFlush sends them at once.
             Thread.Sleep(100);
             writerUART.Write(komutMessage);
-            this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { $"{messageString}" });
+            this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { messageString });
         }
         private void KomutYazOku(char[] komutMessage, StreamWriter writerUART, string messageString, StreamReader readerUART)
         {
             Thread.Sleep(100);
             writerUART.Write(komutMessage);
-            this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { $"{messageString}" });
+            this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { messageString });
             if (REDZBTModuleDriver.CommandResponse(readerUART, REDZBTModuleDriver.KomutOkumaTipi.withOK).Contains("OK"))
             {// read method coming from REDZprobedriver
                 this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { "SUCCESSFULL" });
@@ -1239,11 +1239,11 @@ namespace ZalraNex
 
             if (!okunanString.Contains(compareString))
             {
-                this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { $"{messagePositive + okunanString}" });
+                this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { messagePositive + okunanString });
             }
             else
             {
-                this.Invoke(new BaglantiKesmeRutiniDelegate(BaglantiKesmeRutini), new object[] { $"{messageNegative}", readerBT, readerUART });
+                this.Invoke(new BaglantiKesmeRutiniDelegate(BaglantiKesmeRutini), new object[] { messageNegative, readerBT, readerUART });
                 return "";
             }
 
@@ -1262,7 +1262,7 @@ namespace ZalraNex
 
                 if (okunanString.Contains(compareString))
                 {
-                    this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { $"{messagePositive + okunanString}" });
+                    this.Invoke(new MemoEditeYazDelegate(MemoEditeYaz), new string[] { messagePositive + okunanString });
                     break;
                 }
 
